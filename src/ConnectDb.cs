@@ -28,6 +28,7 @@ public class ConnectDb
         }
         catch (SqlException ex)
         {
+            throw;
         }
     }
     public void disconnect()
@@ -50,6 +51,7 @@ public class ConnectDb
         }
         catch (Exception ex)
         {
+            throw;
         }
     }
 }

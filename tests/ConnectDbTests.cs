@@ -1,3 +1,4 @@
+using System;
 using System.Data.SqlClient;
 using Xunit;
 
@@ -7,8 +8,8 @@ public class ConnectDbTests
     public void UnreachableServer()
     {
         var db = new ConnectDb();
-        db.connect();
-        db.docommand("DELETE FROM Personel");
+        Assert.Throws<SqlException>(() => db.connect());
+        Assert.Throws<InvalidOperationException>(() => db.docommand("DELETE FROM Personel"));
         Assert.Throws<SqlException>(() => db.select("SELECT * FROM Personel"));
     }
 }
