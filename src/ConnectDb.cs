@@ -22,8 +22,7 @@ public class ConnectDb
     {
         try
         {
-            string cs = @"Data Source=.\SQLEXPRESS; AttachDbFilename=" + Application.StartupPath + @"\Personel.mdf; Integrated Security=True; Connect Timeout=30; User Instance=True";
-            con.ConnectionString = cs;
+            con.ConnectionString = @"Data Source=.\SQLEXPRESS; AttachDbFilename=" + Application.StartupPath + @"\Personel.mdf; Integrated Security=True; Connect Timeout=30; User Instance=True";
             con.Open();
         }
         catch (SqlException ex)
