@@ -25,7 +25,7 @@ public class ConnectDb
             con.ConnectionString = @"Data Source=.\SQLEXPRESS; AttachDbFilename=" + Application.StartupPath + @"\Personel.mdf; Integrated Security=True; Connect Timeout=30; User Instance=True";
             con.Open();
         }
-        catch (SqlException ex)
+        catch (SqlException)
         {
             throw;
         }
@@ -48,7 +48,7 @@ public class ConnectDb
         {
             cmd.ExecuteNonQuery();
         }
-        catch (Exception ex)
+        catch (Exception)
         {
             throw;
         }
